@@ -58,12 +58,12 @@ public class PlayerAnim : MonoBehaviour {
 
     public static void EnablePlayer()
     {
-        
+        anim.gameObject.SetActive(true);
     }
 
     public static void DisablePlayer()
     {
-        
+        anim.gameObject.SetActive(false);
     }
 
 }

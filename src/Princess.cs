@@ -38,7 +38,7 @@ public class Princess : MonoBehaviour {
 
     public void AnimationChange()
     {
-        if (anim.name == "Idle_Princess")
+        if (anim.GetCurrentAnimatorStateInfo(0).IsName("Idle_Princess"))
         {
             PrincessIdle2();
         }
