@@ -18,8 +18,8 @@ public class Princess : MonoBehaviour {
 	void Start () {
         // The int overload excludes the upper bound, so this yields 1 or 2, picking each idle pose
         // with equal chance.
-        int soluong = Random.Range(1, 3);
-        if (soluong == 1)
+        int idleChoice = Random.Range(1, 3);
+        if (idleChoice == 1)
         {
             PrincessIdle2();
         }
